@@ -1,6 +1,6 @@
 // Stand-in for the POS terminal's front API, which the host program hands to its plugins and no
 // registry serves. It holds only what the sink calls: each call writes one line to standard
-// output, the level's word and then the message.
+// output, the level's word, the message and any exception.
 using System;
 
 namespace Resto.Front.Api
