@@ -33,6 +33,8 @@ namespace Plugin.Extension.Tests
                 logger.Error("Order {Id} not saved", 2);
                 logger.Information("Shift opened");
                 logger.Warning(new InvalidOperationException("lost"), "Printer slow");
+                logger.Fatal(new InvalidOperationException("down"), "Till stopped");
+                logger.Fatal("Till halted");
             });
 
             Assert.Equal(new[]
@@ -41,6 +43,8 @@ namespace Plugin.Extension.Tests
                 "ERROR Order 2 not saved",
                 "INFO Shift opened",
                 "WARN Printer slow",
+                "ERROR Till stopped System.InvalidOperationException: down",
+                "ERROR Till halted",
             }, lines);
         }
 

@@ -21,14 +21,14 @@ namespace Plugin.Extension.LogEventSinks
         {
             var message = logEvent.RenderMessage(_formatProvider);
 
-            // Only Error is mapped to Error; Fatal, Warning, Debug and Verbose all fall through to
+            // Error and Fatal are mapped to Error; Warning, Debug and Verbose all fall through to
             // Warn below.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
-                // An exception on a non-Error event is dropped; only the rendered message is
+                // An exception on an event below Error is dropped; only the rendered message is
                 // passed on.
                 PluginContext.Log.Error(message, logEvent.Exception);
-            } else if (logEvent.Level == LogEventLevel.Error)
+            } else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             } else if (logEvent.Level == LogEventLevel.Information)
